@@ -15,15 +15,15 @@ namespace FineReaderVisualComponents
         
         [DispId(1)]
         [PreserveSig]
-        void OnKeyDown([In()] int KeyCode, [In()] int Count, [In()] int Flags, out bool Cancel);
+        void OnKeyDown([In()] int KeyCode, [In()] int Count, [In()] int Flags, ref bool Cancel);
         
         [DispId(2)]
         [PreserveSig]
-        void OnKeyUp([In()] int KeyCode, [In()] int Count, [In()] int Flags, out bool Cancel);
+        void OnKeyUp([In()] int KeyCode, [In()] int Count, [In()] int Flags, ref bool Cancel);
         
         [DispId(3)]
         [PreserveSig]
-        void OnChar([In()] int Character, [In()] int Count, [In()] int Flags, out bool Cancel);
+        void OnChar([In()] int Character, [In()] int Count, [In()] int Flags, ref bool Cancel);
         
         [DispId(4)]
         [PreserveSig]
@@ -47,11 +47,11 @@ namespace FineReaderVisualComponents
         
         [DispId(9)]
         [PreserveSig]
-        void OnScroll([In()] int HorzScrollBarCode, [In()] int VertScrollBarCode, [In()] int Position, [In()] int Count, out bool Cancel);
+        void OnScroll([In()] int HorzScrollBarCode, [In()] int VertScrollBarCode, [In()] int Position, [In()] int Count, ref bool Cancel);
         
         [DispId(10)]
         [PreserveSig]
-        void OnScale([In()] int ScaleValue, out bool Cancel);
+        void OnScale([In()] int ScaleValue, ref bool Cancel);
         
         [DispId(21)]
         [PreserveSig]
@@ -65,7 +65,7 @@ namespace FineReaderVisualComponents
         void OnActivePageChanged([In()] [MarshalAs(UnmanagedType.Interface)] FREngine.FRPage Page);
         
         [DispId(24)]
-        void OnActivePageChanging([In()] [MarshalAs(UnmanagedType.Interface)] FREngine.FRPage Page, out bool Cancel);
+        void OnActivePageChanging([In()] [MarshalAs(UnmanagedType.Interface)] FREngine.FRPage Page, ref bool Cancel);
         
         [DispId(25)]
         void OnOptionsChanged();
@@ -143,15 +143,15 @@ namespace FineReaderVisualComponents
         
         [DispId(1)]
         [PreserveSig]
-        void OnKeyDown([In()] int KeyCode, [In()] int Count, [In()] int Flags, out bool Cancel);
+        void OnKeyDown([In()] int KeyCode, [In()] int Count, [In()] int Flags, ref bool Cancel);
         
         [DispId(2)]
         [PreserveSig]
-        void OnKeyUp([In()] int KeyCode, [In()] int Count, [In()] int Flags, out bool Cancel);
+        void OnKeyUp([In()] int KeyCode, [In()] int Count, [In()] int Flags, ref bool Cancel);
         
         [DispId(3)]
         [PreserveSig]
-        void OnChar([In()] int Character, [In()] int Count, [In()] int Flags, out bool Cancel);
+        void OnChar([In()] int Character, [In()] int Count, [In()] int Flags, ref bool Cancel);
         
         [DispId(4)]
         [PreserveSig]
@@ -175,7 +175,7 @@ namespace FineReaderVisualComponents
         
         [DispId(9)]
         [PreserveSig]
-        void OnScroll([In()] int HorzScrollBarCode, [In()] int VertScrollBarCode, [In()] int Position, [In()] int Count, out bool Cancel);
+        void OnScroll([In()] int HorzScrollBarCode, [In()] int VertScrollBarCode, [In()] int Position, [In()] int Count, ref bool Cancel);
         
         [DispId(10)]
         [PreserveSig]
@@ -191,7 +191,7 @@ namespace FineReaderVisualComponents
         
         [DispId(13)]
         [PreserveSig]
-        void OnValidationEvent(out TextValidatorCommandEnum Reaction, [MarshalAs(UnmanagedType.Interface)] out SpellWord Replacement);
+        void OnValidationEvent(ref TextValidatorCommandEnum Reaction, [MarshalAs(UnmanagedType.Interface)] ref SpellWord Replacement);
         
         [DispId(14)]
         [PreserveSig]

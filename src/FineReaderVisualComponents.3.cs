@@ -180,17 +180,17 @@ namespace FineReaderVisualComponents
         /// Proxy for the KeyDown window message.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        new void OnKeyDown([System.Runtime.InteropServices.In] int KeyCode, [System.Runtime.InteropServices.In] int Count, [System.Runtime.InteropServices.In] int Flags, [System.Runtime.InteropServices.Out, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.VariantBool)] out bool Cancel);
+        new void OnKeyDown([System.Runtime.InteropServices.In] int KeyCode, [System.Runtime.InteropServices.In] int Count, [System.Runtime.InteropServices.In] int Flags, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.VariantBool)] ref bool Cancel);
         /// <summary>
         /// Proxy for the KeyUp window message.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        new void OnKeyUp([System.Runtime.InteropServices.In] int KeyCode, [System.Runtime.InteropServices.In] int Count, [System.Runtime.InteropServices.In] int Flags, [System.Runtime.InteropServices.Out, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.VariantBool)] out bool Cancel);
+        new void OnKeyUp([System.Runtime.InteropServices.In] int KeyCode, [System.Runtime.InteropServices.In] int Count, [System.Runtime.InteropServices.In] int Flags, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.VariantBool)] ref bool Cancel);
         /// <summary>
         /// Proxy for the Char window message.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        new void OnChar([System.Runtime.InteropServices.In] int Character, [System.Runtime.InteropServices.In] int Count, [System.Runtime.InteropServices.In] int Flags, [System.Runtime.InteropServices.Out, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.VariantBool)] out bool Cancel);
+        new void OnChar([System.Runtime.InteropServices.In] int Character, [System.Runtime.InteropServices.In] int Count, [System.Runtime.InteropServices.In] int Flags, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.VariantBool)] ref bool Cancel);
         /// <summary>
         /// Proxy for the mouse button down window messages.
         /// </summary>
@@ -220,12 +220,12 @@ namespace FineReaderVisualComponents
         /// Proxy for the Scroll window message,
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        new void OnScroll([System.Runtime.InteropServices.In] int HorzScrollBarCode, [System.Runtime.InteropServices.In] int VertScrollBarCode, [System.Runtime.InteropServices.In] int Position, [System.Runtime.InteropServices.In] int Count, [System.Runtime.InteropServices.Out, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.VariantBool)] out bool Cancel);
+        new void OnScroll([System.Runtime.InteropServices.In] int HorzScrollBarCode, [System.Runtime.InteropServices.In] int VertScrollBarCode, [System.Runtime.InteropServices.In] int Position, [System.Runtime.InteropServices.In] int Count, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.VariantBool)] ref bool Cancel);
         /// <summary>
         /// Occurs when an editor scale is changed.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void OnScale([System.Runtime.InteropServices.In] int ScaleValue, [System.Runtime.InteropServices.Out, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.VariantBool)] out bool Cancel);
+        void OnScale([System.Runtime.InteropServices.In] int ScaleValue, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.VariantBool)] ref bool Cancel);
         /// <summary>
         /// Occurs when a user selects other part of the document for the visible.
         /// </summary>
@@ -235,27 +235,27 @@ namespace FineReaderVisualComponents
         /// Occurs when an image is going to be read from the current page.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void OnReadPage([System.Runtime.InteropServices.Out, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.VariantBool)] out bool Cancel);
+        void OnReadPage([System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.VariantBool)] ref bool Cancel);
         /// <summary>
         /// Ocurs when an image should be reloaded for a block or blocks.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void OnReadBlocks([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] FREngine.IIntsCollection BlocksIndices, [System.Runtime.InteropServices.Out, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.VariantBool)] out bool Cancel);
+        void OnReadBlocks([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] FREngine.IIntsCollection BlocksIndices, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.VariantBool)] ref bool Cancel);
         /// <summary>
         /// Ocurs when after page analyzing or create new region.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void OnAnalyzePage([System.Runtime.InteropServices.Out, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.VariantBool)] out bool Cancel);
+        void OnAnalyzePage([System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.VariantBool)] ref bool Cancel);
         /// <summary>
         /// Occurs when a region is being analyzed.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void OnAnalyzeRegion([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] FREngine.IRegion Region, [System.Runtime.InteropServices.Out, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.VariantBool)] out bool Cancel);
+        void OnAnalyzeRegion([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] FREngine.IRegion Region, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.VariantBool)] ref bool Cancel);
         /// <summary>
         /// Occurs when a table block is being analyzed.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void OnAnalyzeTable([System.Runtime.InteropServices.In] int blockIndex, [System.Runtime.InteropServices.Out, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.VariantBool)] out bool Cancel);
+        void OnAnalyzeTable([System.Runtime.InteropServices.In] int blockIndex, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.VariantBool)] ref bool Cancel);
         /// <summary>
         /// Occurs when a user changes a selection of blocks.
         /// </summary>
@@ -270,32 +270,32 @@ namespace FineReaderVisualComponents
         /// Occurs when a tool inserts a new block.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void OnToolAddBlock([System.Runtime.InteropServices.In] FREngine.BlockTypeEnum type, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] FREngine.IFRRectangle BlockRect, [System.Runtime.InteropServices.Out, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.VariantBool)] out bool Cancel);
+        void OnToolAddBlock([System.Runtime.InteropServices.In] FREngine.BlockTypeEnum type, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] FREngine.IFRRectangle BlockRect, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.VariantBool)] ref bool Cancel);
         /// <summary>
         /// Occurs when the "Select Region" tool changes a region of a block.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void OnToolChangeBlockRegion([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] FREngine.IIntsCollection BlocksToChange, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] FREngine.IRegion NewRegion, [System.Runtime.InteropServices.Out, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.VariantBool)] out bool Cancel);
+        void OnToolChangeBlockRegion([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] FREngine.IIntsCollection BlocksToChange, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] FREngine.IRegion NewRegion, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.VariantBool)] ref bool Cancel);
         /// <summary>
         /// Occurs when the "Delete Block" tool deletes blocks.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void OnDeleteBlocks([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] FREngine.IIntsCollection BlocksToDelete, [System.Runtime.InteropServices.Out, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.VariantBool)] out bool Cancel);
+        void OnDeleteBlocks([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] FREngine.IIntsCollection BlocksToDelete, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.VariantBool)] ref bool Cancel);
         /// <summary>
         /// Occurs when a user wants to change a table block with the editing tool.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void OnToolChangeTable([System.Runtime.InteropServices.In] int blockIndex, [System.Runtime.InteropServices.In] int Position, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.VariantBool)] bool IsVerticalSeparator, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.VariantBool)] bool DeleteSeparator, [System.Runtime.InteropServices.Out, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.VariantBool)] out bool Cancel);
+        void OnToolChangeTable([System.Runtime.InteropServices.In] int blockIndex, [System.Runtime.InteropServices.In] int Position, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.VariantBool)] bool IsVerticalSeparator, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.VariantBool)] bool DeleteSeparator, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.VariantBool)] ref bool Cancel);
         /// <summary>
         /// Occurs when the erasing rect tool should erase a specified area.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void OnToolEraseRect([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] FREngine.IFRRectangle Rect, [System.Runtime.InteropServices.In] int PageIndex, [System.Runtime.InteropServices.Out, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.VariantBool)] out bool Cancel);
+        void OnToolEraseRect([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] FREngine.IFRRectangle Rect, [System.Runtime.InteropServices.In] int PageIndex, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.VariantBool)] ref bool Cancel);
         /// <summary>
         /// Occurs to track a progress of control's long operations.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void OnProgress([System.Runtime.InteropServices.In] int Percentage, [System.Runtime.InteropServices.Out, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.VariantBool)] out bool Cancel);
+        void OnProgress([System.Runtime.InteropServices.In] int Percentage, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.VariantBool)] ref bool Cancel);
         /// <summary>
         /// After block double click handle
         /// </summary>
@@ -340,7 +340,7 @@ namespace FineReaderVisualComponents
         /// Occurs before a block type is changed with an item from the block type popup menu
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void OnChangeBlockType([System.Runtime.InteropServices.In] int Index, [System.Runtime.InteropServices.In] FREngine.BlockTypeEnum NewType, [System.Runtime.InteropServices.Out, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.VariantBool)] out bool Cancel);
+        void OnChangeBlockType([System.Runtime.InteropServices.In] int Index, [System.Runtime.InteropServices.In] FREngine.BlockTypeEnum NewType, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.VariantBool)] ref bool Cancel);
     }
 
     [System.Runtime.InteropServices.ComVisible(false)]

@@ -29,7 +29,7 @@ namespace FineReaderVisualComponents
       */
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1)]
-        void OnKeyDown([In] int KeyCode, [In] int Count, [In] int Flags, out bool Cancel);
+        void OnKeyDown([In] int KeyCode, [In] int Count, [In] int Flags, ref bool Cancel);
 
         /* <summary>
         Raised when a user releases a key while the viewer has focus.
@@ -45,7 +45,7 @@ namespace FineReaderVisualComponents
       */
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(2)]
-        void OnKeyUp([In] int KeyCode, [In] int Count, [In] int Flags, out bool Cancel);
+        void OnKeyUp([In] int KeyCode, [In] int Count, [In] int Flags, ref bool Cancel);
 
         /* <summary>
         Raised when a user presses a character key while the viewer has focus.
@@ -60,7 +60,7 @@ namespace FineReaderVisualComponents
       */
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(3)]
-        void OnChar([In] int Character, [In] int Count, [In] int Flags, out bool Cancel);
+        void OnChar([In] int Character, [In] int Count, [In] int Flags, ref bool Cancel);
 
         /* <summary>
         Raised when a user presses a mouse button.
@@ -152,7 +152,7 @@ namespace FineReaderVisualComponents
         [DispId(9)]
         void OnScroll([In] int HorzScrollBarCode, [In] int VertScrollBarCode,
             [In] int Position, [In] int Count,
-            out bool Cancel);
+            ref bool Cancel);
 
         /* <summary>
         Raised when the selection state of a page image changes.
@@ -179,7 +179,7 @@ namespace FineReaderVisualComponents
       */
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(13)]
-        void OnActivePageChanging([In][MarshalAs(UnmanagedType.Interface)] FREngine.FRPage Page, out bool Cancel);
+        void OnActivePageChanging([In][MarshalAs(UnmanagedType.Interface)] FREngine.FRPage Page, ref bool Cancel);
 
         /* <summary>
         Raised before the layout analysis process starts.
@@ -188,7 +188,7 @@ namespace FineReaderVisualComponents
       */
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(14)]
-        void OnAnalyzePages(out bool Cancel);
+        void OnAnalyzePages(ref bool Cancel);
 
         /* <summary>
         Raised before the recognition process starts.
@@ -197,7 +197,7 @@ namespace FineReaderVisualComponents
       */
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(15)]
-        void OnReadPages(out bool Cancel);
+        void OnReadPages(ref bool Cancel);
 
         /* <summary>
         Raised before the page deletion process starts.
@@ -206,7 +206,7 @@ namespace FineReaderVisualComponents
       */
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(16)]
-        void OnDeletePages(out bool Cancel);
+        void OnDeletePages(ref bool Cancel);
 
         /* <summary>
         Raised before the page editing process starts.
@@ -216,7 +216,7 @@ namespace FineReaderVisualComponents
       */
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(17)]
-        void OnEditImages([In] MenuItemEnum MenuItem, out bool Cancel);
+        void OnEditImages([In] MenuItemEnum MenuItem, ref bool Cancel);
 
         /* <summary>
         Raised before the export process starts.
@@ -232,7 +232,7 @@ namespace FineReaderVisualComponents
         [DispId(18)]
         void OnExportPages([In][MarshalAs(UnmanagedType.BStr)] string FileName, [In] FREngine.FileExportFormatEnum Format,
             [In][MarshalAs(UnmanagedType.Interface)] FREngine.IIntsCollection PageIndices,
-            [In][MarshalAs(UnmanagedType.IUnknown)] object ExportParams, out bool Cancel);
+            [In][MarshalAs(UnmanagedType.IUnknown)] object ExportParams, ref bool Cancel);
 
         /* <summary>
         Raised before the page renumbering process starts.
@@ -241,7 +241,7 @@ namespace FineReaderVisualComponents
       */
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(19)]
-        void OnRenumberPages(out bool Cancel);
+        void OnRenumberPages(ref bool Cancel);
 
         /* <summary>
         Raised before the renumbering process starts.
@@ -251,7 +251,7 @@ namespace FineReaderVisualComponents
       */
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(26)]
-        void OnRenumberingPages([In][MarshalAs(UnmanagedType.Interface)] FREngine.IIntsCollection NewOrder, out bool Cancel);
+        void OnRenumberingPages([In][MarshalAs(UnmanagedType.Interface)] FREngine.IIntsCollection NewOrder, ref bool Cancel);
 
         /* <summary>
         Raised before the export process starts.
@@ -263,7 +263,7 @@ namespace FineReaderVisualComponents
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(20)]
         void OnSendToPages([In] SendToDestinationEnum Destination,
-            [In][MarshalAs(UnmanagedType.IUnknown)] object ExportParams, out bool Cancel);
+            [In][MarshalAs(UnmanagedType.IUnknown)] object ExportParams, ref bool Cancel);
 
         /* <summary>
         Raised during long time operations to show the progress.
@@ -273,7 +273,7 @@ namespace FineReaderVisualComponents
       */
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(21)]
-        void OnProgress([In] int Percentage, out bool Cancel);
+        void OnProgress([In] int Percentage, ref bool Cancel);
 
         /* <summary>
         Raised when a document is loaded into the viewer, or when the user closes the document loaded into the viewer.

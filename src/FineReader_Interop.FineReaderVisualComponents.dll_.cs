@@ -3,6 +3,14 @@ namespace FineReaderVisualComponents
     using System;
     using System.Runtime.InteropServices;
 
+    public enum BoxEditorToolEnum
+    {
+    }
+
+    public interface EditorPosition
+    {
+    }
+
     [System.Runtime.InteropServices.CoClassAttribute(typeof(ImageViewerClass))]
     [System.Runtime.InteropServices.Guid("09B69405-8C80-4B4C-98CE-764254673757")]
     public interface ImageViewer : FineReaderVisualComponents.IImageViewer, FineReaderVisualComponents.DIImageViewerEvents_Event, FineReaderVisualComponents.IImageViewerEvents_Event
@@ -566,226 +574,6 @@ namespace FineReaderVisualComponents
     }
 
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.GuidAttribute("09B69405-8C80-4B4C-98CE-764254673757")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
-    public interface IImageViewer
-    {
-        [System.Runtime.InteropServices.DispIdAttribute(15)]
-        void ShowDocumentArea([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] FREngine.IFRRectangle Value);
-
-        [System.Runtime.InteropServices.DispIdAttribute(16)]
-        void CenterOnDocumentPoint([System.Runtime.InteropServices.In()] int X, [System.Runtime.InteropServices.In()] int Y);
-
-        [System.Runtime.InteropServices.DispIdAttribute(17)]
-        void ScreenToDocument([System.Runtime.InteropServices.In()] int ScreenX, [System.Runtime.InteropServices.In()] int ScreenY, out int DocumentX, out int DocumentY);
-
-        [System.Runtime.InteropServices.DispIdAttribute(18)]
-        void DocumentToScreen([System.Runtime.InteropServices.In()] int DocumentX, [System.Runtime.InteropServices.In()] int DocumentY, out int ScreenX, out int ScreenY);
-
-        [System.Runtime.InteropServices.DispIdAttribute(19)]
-        void Print();
-
-        [System.Runtime.InteropServices.DispIdAttribute(22)]
-        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        FREngine.IIntsCollection GetSelectedBlocksIndices();
-
-        [System.Runtime.InteropServices.DispIdAttribute(23)]
-        void SetSelectedBlocksIndices([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] FREngine.IIntsCollection indices);
-
-        [System.Runtime.InteropServices.DispIdAttribute(24)]
-        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        FREngine.IFRRectangle GetSelectedCells([System.Runtime.InteropServices.In()] int blockIndex);
-
-        [System.Runtime.InteropServices.DispIdAttribute(25)]
-        void SetSelectedCells([System.Runtime.InteropServices.In()] int blockIndex, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] FREngine.IFRRectangle selectedCells);
-
-        [System.Runtime.InteropServices.DispIdAttribute(28)]
-        void UpdateOptions();
-    }
-
-    [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.GuidAttribute("17DEDD03-09F2-4A94-9505-209869E57714")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
-    public interface IPopupMenu
-    {
-        [System.Runtime.InteropServices.DispIdAttribute(1)]
-        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        FREngine.IEnumerator GetEnumerator();
-
-        [System.Runtime.InteropServices.DispIdAttribute(5)]
-        FineReaderVisualComponents.MenuItemEnum Item([System.Runtime.InteropServices.In()] int Index);
-
-        [System.Runtime.InteropServices.DispIdAttribute(6)]
-        bool Has([System.Runtime.InteropServices.In()] FineReaderVisualComponents.MenuItemEnum CommandId);
-
-        [System.Runtime.InteropServices.DispIdAttribute(7)]
-        void InsertAt([System.Runtime.InteropServices.In()] FineReaderVisualComponents.MenuItemEnum CommandId, [System.Runtime.InteropServices.In()] int Index);
-
-        [System.Runtime.InteropServices.DispIdAttribute(8)]
-        void Delete([System.Runtime.InteropServices.In()] FineReaderVisualComponents.MenuItemEnum CommandId);
-
-        [System.Runtime.InteropServices.DispIdAttribute(9)]
-        void DeleteAt([System.Runtime.InteropServices.In()] int Index);
-
-        [System.Runtime.InteropServices.DispIdAttribute(10)]
-        void DeleteAll();
-    }
-
-    [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.GuidAttribute("648E07D5-6A71-4EBC-9FD1-3A58A910734A")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
-    public interface ISpellReplacement
-    {
-        [System.Runtime.InteropServices.DispIdAttribute(3)]
-        void CopyFrom([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] FineReaderVisualComponents.SpellReplacement Source);
-    }
-
-    [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.GuidAttribute("FEE29747-905F-40EA-9447-A14563478E2C")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
-    public interface ISpellReplacementCollection
-    {
-        [System.Runtime.InteropServices.DispIdAttribute(3)]
-        void InsertAt([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] FineReaderVisualComponents.SpellReplacement Value, [System.Runtime.InteropServices.In()] int Index);
-
-        [System.Runtime.InteropServices.DispIdAttribute(4)]
-        void Add([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] FineReaderVisualComponents.SpellReplacement Value);
-
-        [System.Runtime.InteropServices.DispIdAttribute(5)]
-        void DeleteAt([System.Runtime.InteropServices.In()] int Index);
-
-        [System.Runtime.InteropServices.DispIdAttribute(6)]
-        void DeleteAll();
-
-        [System.Runtime.InteropServices.DispIdAttribute(7)]
-        void CopyFrom([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] FineReaderVisualComponents.SpellReplacementCollection From);
-
-        [System.Runtime.InteropServices.DispIdAttribute(8)]
-        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        FineReaderVisualComponents.SpellReplacement Item([System.Runtime.InteropServices.In()] int Index);
-    }
-
-    [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.GuidAttribute("6F94E4DD-A06A-421B-B7B2-8E358C07168B")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
-    public interface ISpellWord
-    {
-        [System.Runtime.InteropServices.DispIdAttribute(4)]
-        void CopyFrom([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] FineReaderVisualComponents.SpellWord Source);
-    }
-
-    [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.GuidAttribute("E2D4F169-9D94-41CD-9958-0F2B8A777172")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
-    public interface ISpellWordCollection
-    {
-        [System.Runtime.InteropServices.DispIdAttribute(1)]
-        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        FREngine.IEnumerator GetEnumerator();
-
-        [System.Runtime.InteropServices.DispIdAttribute(3)]
-        void InsertAt([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] FineReaderVisualComponents.SpellWord Value, [System.Runtime.InteropServices.In()] int Index);
-
-        [System.Runtime.InteropServices.DispIdAttribute(4)]
-        void Add([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] FineReaderVisualComponents.SpellWord Value);
-
-        [System.Runtime.InteropServices.DispIdAttribute(5)]
-        void DeleteAt([System.Runtime.InteropServices.In()] int Index);
-
-        [System.Runtime.InteropServices.DispIdAttribute(6)]
-        void DeleteAll();
-
-        [System.Runtime.InteropServices.DispIdAttribute(7)]
-        void CopyFrom([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] FineReaderVisualComponents.SpellWordCollection From);
-
-        [System.Runtime.InteropServices.DispIdAttribute(8)]
-        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        FineReaderVisualComponents.SpellWord Item([System.Runtime.InteropServices.In()] int Index);
-    }
-
-    [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.GuidAttribute("CCDB9704-66E9-4860-BD08-F498DC57D185")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
-    public interface ITextEditor
-    {
-        [System.Runtime.InteropServices.DispIdAttribute(20)]
-        void ShowBlock([System.Runtime.InteropServices.In()] int blockIndex, [System.Runtime.InteropServices.In()] int CellIndex);
-
-        [System.Runtime.InteropServices.DispIdAttribute(21)]
-        void SetSelection([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] EditorPosition From, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] EditorPosition To);
-
-        [System.Runtime.InteropServices.DispIdAttribute(22)]
-        void GetSelection([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] out EditorPosition From, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] out EditorPosition To);
-
-        [System.Runtime.InteropServices.DispIdAttribute(23)]
-        void ShowDocumentArea([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] FREngine.IFRRectangle Value);
-
-        [System.Runtime.InteropServices.DispIdAttribute(24)]
-        void CenterOnDocumentPoint([System.Runtime.InteropServices.In()] int X, [System.Runtime.InteropServices.In()] int Y);
-
-        [System.Runtime.InteropServices.DispIdAttribute(25)]
-        void ScreenToDocument([System.Runtime.InteropServices.In()] int ScreenX, [System.Runtime.InteropServices.In()] int ScreenY, out int DocumentX, out int DocumentY);
-
-        [System.Runtime.InteropServices.DispIdAttribute(26)]
-        void DocumentToScreen([System.Runtime.InteropServices.In()] int DocumentX, [System.Runtime.InteropServices.In()] int DocumentY, out int ScreenX, out int ScreenY);
-
-        [System.Runtime.InteropServices.DispIdAttribute(27)]
-        void Print();
-
-        [System.Runtime.InteropServices.DispIdAttribute(28)]
-        void ActivateOn([System.Runtime.InteropServices.In()] int blockIndex, [System.Runtime.InteropServices.In()] int X, [System.Runtime.InteropServices.In()] int Y);
-
-        [System.Runtime.InteropServices.DispIdAttribute(31)]
-        void UpdateOptions();
-    }
-
-    [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.GuidAttribute("D0271472-1C54-4649-9C62-84C5CA5A6E0A")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
-    public interface ITextValidator
-    {
-        [System.Runtime.InteropServices.DispIdAttribute(20)]
-        void Spell([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] EditorPosition StartPosition);
-
-        [System.Runtime.InteropServices.DispIdAttribute(21)]
-        void SpellBlock([System.Runtime.InteropServices.In()] int PageIndex, [System.Runtime.InteropServices.In()] int blockIndex);
-
-        [System.Runtime.InteropServices.DispIdAttribute(22)]
-        void EndSpelling();
-
-        [System.Runtime.InteropServices.DispIdAttribute(26)]
-        void UpdateOptions();
-    }
-
-    [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.GuidAttribute("9241451B-E762-4A35-A76B-18062D5ABA13")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
-    public interface IToolbar
-    {
-        [System.Runtime.InteropServices.DispIdAttribute(1)]
-        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        FREngine.IEnumerator GetEnumerator();
-
-        [System.Runtime.InteropServices.DispIdAttribute(4)]
-        FineReaderVisualComponents.MenuItemEnum Item([System.Runtime.InteropServices.In()] int Index);
-
-        [System.Runtime.InteropServices.DispIdAttribute(5)]
-        void InsertAt([System.Runtime.InteropServices.In()] FineReaderVisualComponents.MenuItemEnum CommandId, [System.Runtime.InteropServices.In()] int Index);
-
-        [System.Runtime.InteropServices.DispIdAttribute(6)]
-        void Delete([System.Runtime.InteropServices.In()] FineReaderVisualComponents.MenuItemEnum CommandId);
-
-        [System.Runtime.InteropServices.DispIdAttribute(7)]
-        void DeleteAt([System.Runtime.InteropServices.In()] int Index);
-
-        [System.Runtime.InteropServices.DispIdAttribute(8)]
-        void DeleteAll();
-
-        [System.Runtime.InteropServices.DispIdAttribute(9)]
-        bool Has([System.Runtime.InteropServices.In()] FineReaderVisualComponents.MenuItemEnum CommandId);
-    }
-
-    [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("878F6283-4C84-497F-A3F8-F5BCCA82C2D6")]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface DIImageViewerEvents_Event
@@ -824,6 +612,30 @@ namespace FineReaderVisualComponents
     [System.Runtime.InteropServices.GuidAttribute("363E6630-0637-4D8B-9C21-AA19EC591CCF")]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface ITextValidatorEvents_Event
+    {
+    }
+
+    public interface DIZoomViewerEvents_Event
+    {
+    }
+
+    public interface IZoomViewerEvents_Event
+    {
+    }
+
+    public interface DIDocumentViewerEvents_Event
+    {
+    }
+
+    public interface IDocumentViewerEvents_Event
+    {
+    }
+
+    public interface DIDocumentIndexerEvents_Event
+    {
+    }
+
+    public interface IDocumentIndexerEvents_Event
     {
     }
 }

@@ -56,17 +56,17 @@ namespace FineReaderVisualComponents
            [In] int KeyCode, 
            [In] int Count, 
            [In] int Flags, 
-           [Out] out bool Cancel);
+           [In, Out] ref bool Cancel);
        void OnKeyUp(
            [In] int KeyCode, 
            [In] int Count, 
            [In] int Flags, 
-           [Out] out bool Cancel);
+           [In, Out] ref bool Cancel);
        void OnChar(
            [In] int Character, 
            [In] int Count, 
            [In] int Flags, 
-           [Out] out bool Cancel);
+           [In, Out] ref bool Cancel);
        void OnMouseButtonDown(
            [In] MouseButtonEnum MouseButton, 
            [In] int Flags, 
@@ -95,10 +95,10 @@ namespace FineReaderVisualComponents
            [In] int VertScrollBarCode, 
            [In] int Position, 
            [In] int Count, 
-           [Out] out bool Cancel);
+           [In, Out] ref bool Cancel);
        void OnScale(
            [In] int ScaleValue, 
-           [Out] out bool Cancel);
+           [In, Out] ref bool Cancel);
        void OnEditorBlockChanged(
            [In] int blockIndex, 
            [In] int CellIndex);
@@ -108,7 +108,7 @@ namespace FineReaderVisualComponents
            [In, MarshalAs(UnmanagedType.Interface)] FREngine.FRPage Page);
        void OnActivePageChanging(
            [In, MarshalAs(UnmanagedType.Interface)] FREngine.FRPage Page, 
-           [Out] out bool Cancel);
+           [In, Out] ref bool Cancel);
        void OnOptionsChanged();
        void OnLocked(
            [In] bool Value);

@@ -27,17 +27,17 @@ namespace FineReaderVisualComponents
            [In] int KeyCode, 
            [In] int Count, 
            [In] int Flags, 
-           [Out] out bool Cancel);
+           [In, Out] ref bool Cancel);
        void OnKeyUp(
            [In] int KeyCode, 
            [In] int Count, 
            [In] int Flags, 
-           [Out] out bool Cancel);
+           [In, Out] ref bool Cancel);
        void OnChar(
            [In] int Character, 
            [In] int Count, 
            [In] int Flags, 
-           [Out] out bool Cancel);
+           [In, Out] ref bool Cancel);
        void OnMouseButtonDown(
            [In] MouseButtonEnum MouseButton, 
            [In] int Flags, 
@@ -66,7 +66,7 @@ namespace FineReaderVisualComponents
            [In] int VertScrollBarCode, 
            [In] int Position, 
            [In] int Count, 
-           [Out] out bool Cancel);
+           [In, Out] ref bool Cancel);
        void OnSymbolSelected(
            [In, MarshalAs(UnmanagedType.Interface)] FREngine.IFRRectangle SymbolRect);
        void OnSelectionChanged(
@@ -74,8 +74,8 @@ namespace FineReaderVisualComponents
            [In] int Length);
        void OnSpellingCompleted();
        void OnValidationEvent(
-           [Out] out TextValidatorCommandEnum Reaction, 
-           [Out, MarshalAs(UnmanagedType.Interface)] out SpellWord Replacement);
+           [In, Out] ref TextValidatorCommandEnum Reaction, 
+           [In, Out, MarshalAs(UnmanagedType.Interface)] ref SpellWord Replacement);
        void OnActivePageChanged(
            [In, MarshalAs(UnmanagedType.Interface)] FREngine.FRPage Page);
        void OnDocumentChanged(

@@ -6,6 +6,12 @@ namespace FineReaderVisualComponents
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     
+    [CoClass(typeof(DocumentIndexerClass))]
+    [Guid("EEF1AD6F-9A45-4AE5-9800-ADEFE3925115")]
+    public interface DocumentIndexer : IDocumentIndexer, DIDocumentIndexerEvents_Event, IDocumentIndexerEvents_Event
+    {
+    }
+
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("22E2C756-626D-4B3F-9A29-521BB38EB1FB")]
     [ComSourceInterfaces("FineReaderVisualComponents.DIDocumentIndexerEvents\0FineReaderVisualComponents.IDocumentIndexerEvents\0\0")]
@@ -39,15 +45,15 @@ namespace FineReaderVisualComponents
     {
         [DispId(1)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        void OnKeyDown([In] int KeyCode, [In] int Count, [In] int Flags, out bool Cancel);
+        void OnKeyDown([In] int KeyCode, [In] int Count, [In] int Flags, ref bool Cancel);
         
         [DispId(2)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        void OnKeyUp([In] int KeyCode, [In] int Count, [In] int Flags, out bool Cancel);
+        void OnKeyUp([In] int KeyCode, [In] int Count, [In] int Flags, ref bool Cancel);
         
         [DispId(3)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        void OnChar([In] int Character, [In] int Count, [In] int Flags, out bool Cancel);
+        void OnChar([In] int Character, [In] int Count, [In] int Flags, ref bool Cancel);
         
         [DispId(4)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -71,11 +77,11 @@ namespace FineReaderVisualComponents
         
         [DispId(9)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        void OnScroll([In] int HorzScrollBarCode, [In] int VertScrollBarCode, [In] int Position, [In] int Count, out bool Cancel);
+        void OnScroll([In] int HorzScrollBarCode, [In] int VertScrollBarCode, [In] int Position, [In] int Count, ref bool Cancel);
         
         [DispId(10)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        void OnScale([In] int ScaleValue, out bool Cancel);
+        void OnScale([In] int ScaleValue, ref bool Cancel);
         
         [DispId(12)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -111,27 +117,27 @@ namespace FineReaderVisualComponents
         
         [DispId(20)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void OnToolAddBlock([In] FREngine.BlockTypeEnum type, [In, MarshalAs(UnmanagedType.Interface)] FREngine.IFRRectangle BlockRect, out bool Cancel);
+        void OnToolAddBlock([In] FREngine.BlockTypeEnum type, [In, MarshalAs(UnmanagedType.Interface)] FREngine.IFRRectangle BlockRect, ref bool Cancel);
         
         [DispId(21)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void OnToolChangeBlockRegion([In, MarshalAs(UnmanagedType.Interface)] FREngine.IIntsCollection BlocksToChange, [In, MarshalAs(UnmanagedType.Interface)] FREngine.IRegion NewRegion, out bool Cancel);
+        void OnToolChangeBlockRegion([In, MarshalAs(UnmanagedType.Interface)] FREngine.IIntsCollection BlocksToChange, [In, MarshalAs(UnmanagedType.Interface)] FREngine.IRegion NewRegion, ref bool Cancel);
         
         [DispId(22)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void OnDeleteBlocks([In, MarshalAs(UnmanagedType.Interface)] FREngine.IIntsCollection BlocksToDelete, out bool Cancel);
+        void OnDeleteBlocks([In, MarshalAs(UnmanagedType.Interface)] FREngine.IIntsCollection BlocksToDelete, ref bool Cancel);
         
         [DispId(23)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void OnToolChangeTable([In] int blockIndex, [In] int Position, [In] bool IsVerticalSeparator, [In] bool DeleteSeparator, out bool Cancel);
+        void OnToolChangeTable([In] int blockIndex, [In] int Position, [In] bool IsVerticalSeparator, [In] bool DeleteSeparator, ref bool Cancel);
         
         [DispId(33)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void OnToolEraseRect([In, MarshalAs(UnmanagedType.Interface)] FREngine.IFRRectangle Rect, [In] int PageIndex, out bool Cancel);
+        void OnToolEraseRect([In, MarshalAs(UnmanagedType.Interface)] FREngine.IFRRectangle Rect, [In] int PageIndex, ref bool Cancel);
         
         [DispId(24)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void OnProgress([In] int Percentage, out bool Cancel);
+        void OnProgress([In] int Percentage, ref bool Cancel);
         
         [DispId(25)]
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -167,7 +173,7 @@ namespace FineReaderVisualComponents
         
         [DispId(35)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void OnChangeBlockType([In] int Index, [In] FREngine.BlockTypeEnum NewType, out bool Cancel);
+        void OnChangeBlockType([In] int Index, [In] FREngine.BlockTypeEnum NewType, ref bool Cancel);
     }
     
     [Guid("26F780CA-47AF-42CB-ABBB-E68A0DEA904F")]
@@ -309,6 +315,12 @@ namespace FineReaderVisualComponents
     [ComVisible(false)]
     public delegate void IComponentSynchronizerEvents_OnSynchronizationOverEventHandler(SynchronizationOperationEnum Operation);
     
+    [CoClass(typeof(DocumentViewerClass))]
+    [Guid("90BF4483-95A0-48DD-B962-8779FC5E4F33")]
+    public interface DocumentViewer : IDocumentViewer, DIDocumentViewerEvents_Event, IDocumentViewerEvents_Event
+    {
+    }
+
     [ComImport()]
     [Guid("AAF79503-D8CF-4920-9688-171EDDEE87C8")]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]

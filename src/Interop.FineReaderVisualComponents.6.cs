@@ -18,21 +18,21 @@ namespace FineReaderVisualComponents
 		/// <param name="Count"><p>Количество раз, которое была нажата данная клавиша.</p></param>
 		/// <param name="Flags"><p>Системный флаг, содержащий описание события.</p></param>
 		/// <param name="Cancel"><p>Флаг отмены действия по умолчанию.</p></param>
-		void OnKeyDown([In] int KeyCode, [In] int Count, [In] int Flags, out bool Cancel);
+		void OnKeyDown([In] int KeyCode, [In] int Count, [In] int Flags, ref bool Cancel);
 
 		/// <summary><p>Произошло отпускание клавиши на клавиатуре.</p></summary>
 		/// <param name="KeyCode"><p>Код нажатой клавиши.</p></param>
 		/// <param name="Count"><p>Количество раз, которое была нажата данная клавиша.</p></param>
 		/// <param name="Flags"><p>Системный флаг, содержащий описание события.</p></param>
 		/// <param name="Cancel"><p>Флаг отмены действия по умолчанию.</p></param>
-		void OnKeyUp([In] int KeyCode, [In] int Count, [In] int Flags, out bool Cancel);
+		void OnKeyUp([In] int KeyCode, [In] int Count, [In] int Flags, ref bool Cancel);
 
 		/// <summary><p>Была нажата клавиша с кодом ASCII. Это событие поступает после того, как сработает OnKeyDown.</p></summary>
 		/// <param name="Character"><p>Код символа, полученного данными от системы ввода.</p></param>
 		/// <param name="Count"><p>Количество раз, которое был нажат данный символ.</p></param>
 		/// <param name="Flags"><p>Системный флаг, содержащий описание события.</p></param>
 		/// <param name="Cancel"><p>Флаг отмены действия по умолчанию.</p></param>
-		void OnChar([In] int Character, [In] int Count, [In] int Flags, out bool Cancel);
+		void OnChar([In] int Character, [In] int Count, [In] int Flags, ref bool Cancel);
 
 		/// <summary><p>Была нажата одна из кнопок мыши.</p></summary>
 		/// <param name="MouseButton"><p>Значение типа MouseButtonEnum, определяющее нажатую кнопку мыши (левую, среднюю или правую).</p></param>
@@ -79,7 +79,7 @@ namespace FineReaderVisualComponents
 		/// <param name="Position"><p>Координата нового положения ползунка полосы прокрутки. Значения в диапазоне от 0 до 100, где 100 соответствует крайнему правому или нижнему положению палки, а 0 - крайнему левому или верхнему ее положению.</p></param>
 		/// <param name="Count"><p>Шаг прокрутки в абсолютных значениях.</p></param>
 		/// <param name="Cancel"><p>Флаг отмены действия по умолчанию.</p></param>
-		void OnScroll([In] int HorzScrollBarCode, [In] int VertScrollBarCode, [In] int Position, [In] int Count, out bool Cancel);
+		void OnScroll([In] int HorzScrollBarCode, [In] int VertScrollBarCode, [In] int Position, [In] int Count, ref bool Cancel);
 	}
 
 	/// <summary><p>Интерфейс событий, которые может вызывать объект ImageViewer.</p></summary>
@@ -89,20 +89,20 @@ namespace FineReaderVisualComponents
 	public interface IImageViewerEvents : IInputEvents
 	{
 		// IInputEvents members
-		new void OnKeyDown([In] int KeyCode, [In] int Count, [In] int Flags, out bool Cancel);
-		new void OnKeyUp([In] int KeyCode, [In] int Count, [In] int Flags, out bool Cancel);
-		new void OnChar([In] int Character, [In] int Count, [In] int Flags, out bool Cancel);
+		new void OnKeyDown([In] int KeyCode, [In] int Count, [In] int Flags, ref bool Cancel);
+		new void OnKeyUp([In] int KeyCode, [In] int Count, [In] int Flags, ref bool Cancel);
+		new void OnChar([In] int Character, [In] int Count, [In] int Flags, ref bool Cancel);
 		new void OnMouseButtonDown([In] MouseButtonEnum MouseButton, [In] int Flags, [In] int X, [In] int Y);
 		new void OnMouseButtonUp([In] MouseButtonEnum MouseButton, [In] int Flags, [In] int X, [In] int Y);
 		new void OnMouseDoubleClick([In] int Flags, [In] int X, [In] int Y);
 		new void OnMouseMove([In] int Flags, [In] int X, [In] int Y);
 		new void OnMouseWheel([In] int Flags, [In] int ZDelta, [In] int X, [In] int Y);
-		new void OnScroll([In] int HorzScrollBarCode, [In] int VertScrollBarCode, [In] int Position, [In] int Count, out bool Cancel);
+		new void OnScroll([In] int HorzScrollBarCode, [In] int VertScrollBarCode, [In] int Position, [In] int Count, ref bool Cancel);
 
 		/// <summary><p>Выполняется изменение масштаба.</p></summary>
 		/// <param name="ScaleValue"><p>Коэффициент масштабирования в процентах.</p></param>
 		/// <param name="Cancel"><p>Флаг отмены действия по умолчанию.</p></param>
-		void OnScale([In] int ScaleValue, out bool Cancel);
+		void OnScale([In] int ScaleValue, ref bool Cancel);
 
 		/// <summary><p>Выполняется изменение видимой области, например, перемещение видимой области по экрану с помощью ползунков полос прокрутки, изменения масштаба отображаемого документа, изменения размера компонента ImageViewer во время изменения размеров формы.</p></summary>
 		/// <param name="Value"><p>Координаты новой области прямоугольника.</p></param>
@@ -110,28 +110,28 @@ namespace FineReaderVisualComponents
 
 		/// <summary><p>Возникает при загрузке страницы, если выбран режим загрузки On Demand.</p></summary>
 		/// <param name="Cancel"><p>Флаг отмены действия по умолчанию.</p></param>
-		void OnReadPage(out bool Cancel);
+		void OnReadPage(ref bool Cancel);
 
 		/// <summary><p>Вызывается после загрузки блоков, если выбран режим загрузки On Demand.</p></summary>
 		/// <param name="BlocksIndices">
 		///    <para>Коллекция ссылок на загруженные блоки.</para>
 		/// </param>
 		/// <param name="Cancel"><p>Флаг отмены действия по умолчанию.</p></param>
-		void OnReadBlocks([In, MarshalAs(UnmanagedType.Interface)] FREngine.IIntsCollection BlocksIndices, out bool Cancel);
+		void OnReadBlocks([In, MarshalAs(UnmanagedType.Interface)] FREngine.IIntsCollection BlocksIndices, ref bool Cancel);
 
 		/// <summary><p>Вызывается, когда будет выполняться анализ всей страницы после изменения ее характеристик, если выбран режим загрузки On Demand.</p></summary>
 		/// <param name="Cancel"><p>Флаг отмены действия по умолчанию.</p></param>
-		void OnAnalyzePage(out bool Cancel);
+		void OnAnalyzePage(ref bool Cancel);
 
 		/// <summary><p>Вызывается, когда будет выполняться анализ измененного региона, если выбран режим загрузки On Demand.</p></summary>
 		/// <param name="Region"><p>Регион для анализа.</p></param>
 		/// <param name="Cancel"><p>Флаг отмены действия по умолчанию.</p></param>
-		void OnAnalyzeRegion([In, MarshalAs(UnmanagedType.Interface)] FREngine.IRegion Region, out bool Cancel);
+		void OnAnalyzeRegion([In, MarshalAs(UnmanagedType.Interface)] FREngine.IRegion Region, ref bool Cancel);
 
 		/// <summary><p>Вызывается при анализе таблицы на странице.</p></summary>
 		/// <param name="blockIndex"><p>Индекс блока таблицы.</p></param>
 		/// <param name="Cancel"><p>Флаг отмены действия по умолчанию.</p></param>
-		void OnAnalyzeTable([In] int blockIndex, out bool Cancel);
+		void OnAnalyzeTable([In] int blockIndex, ref bool Cancel);
 
 		/// <summary><p>Возникает при изменении характеристик блока.</p></summary>
 		/// <param name="blockIndex"><p>Индекс блока, для которого произошли изменения.</p></param>
@@ -149,18 +149,18 @@ namespace FineReaderVisualComponents
 		/// <param name="type"><p>Произойдет попытка создать блок типа, указанного этим параметром.</p></param>
 		/// <param name="BlockRect"><p>Координаты и размер рисуемого прямоугольника. BlockRect определяет местоположение будущего контейнера блока.</p></param>
 		/// <param name="Cancel"><p>Флаг отмены действия по умолчанию.</p></param>
-		void OnToolAddBlock([In] FREngine.BlockTypeEnum type, [In, MarshalAs(UnmanagedType.Interface)] FREngine.IFRRectangle BlockRect, out bool Cancel);
+		void OnToolAddBlock([In] FREngine.BlockTypeEnum type, [In, MarshalAs(UnmanagedType.Interface)] FREngine.IFRRectangle BlockRect, ref bool Cancel);
 
 		/// <summary><p>Возникает, когда выполняется операция изменения формы контейнера (например, при его перемещении).</p></summary>
 		/// <param name="BlocksToChange"><p>Коллекция интегральных индексов контейнеров блоков, форма которых будет изменяться.</p></param>
 		/// <param name="NewRegion"><p>Область контейнера блока после изменения формы/перемещения.</p></param>
 		/// <param name="Cancel"><p>Флаг отмены действия по умолчанию.</p></param>
-		void OnToolChangeBlockRegion([In, MarshalAs(UnmanagedType.Interface)] FREngine.IIntsCollection BlocksToChange, [In, MarshalAs(UnmanagedType.Interface)] FREngine.IRegion NewRegion, out bool Cancel);
+		void OnToolChangeBlockRegion([In, MarshalAs(UnmanagedType.Interface)] FREngine.IIntsCollection BlocksToChange, [In, MarshalAs(UnmanagedType.Interface)] FREngine.IRegion NewRegion, ref bool Cancel);
 
 		/// <summary><p>Возникает, когда выполняется операция удаления одного или нескольких контейнеров блоков (например, нажатием кнопки Del на клавиатуре или выбором соответствующей команды в контекстном меню).</p></summary>
 		/// <param name="BlocksToDelete"><p>Коллекция интегральных индексов контейнеров блоков, которые будут удалены.</p></param>
 		/// <param name="Cancel"><p>Флаг отмены действия по умолчанию.</p></param>
-		void OnDeleteBlocks([In, MarshalAs(UnmanagedType.Interface)] FREngine.IIntsCollection BlocksToDelete, out bool Cancel);
+		void OnDeleteBlocks([In, MarshalAs(UnmanagedType.Interface)] FREngine.IIntsCollection BlocksToDelete, ref bool Cancel);
 
 		/// <summary>
 		///    <para>Вызывается, когда пользователь выполняет какие-либо действия по редактированию таблиц (добавление, удаление, перемещение разделителей и т.д.).</para>
@@ -170,7 +170,7 @@ namespace FineReaderVisualComponents
 		/// <param name="IsVerticalSeparator"><p>Флаг, указывающий, какой разделитель будет редактироваться: вертикальный или горизонтальный.</p></param>
 		/// <param name="DeleteSeparator"><p>Флаг, указывающий, будет ли создаваться новый разделитель или удаляться уже существующий. Значение true указывает, что выполняется операция удаления.</p></param>
 		/// <param name="Cancel"><p>Флаг отмены действия по умолчанию.</p></param>
-		void OnToolChangeTable([In] int blockIndex, [In] int Position, [In] bool IsVerticalSeparator, [In] bool DeleteSeparator, out bool Cancel);
+		void OnToolChangeTable([In] int blockIndex, [In] int Position, [In] bool IsVerticalSeparator, [In] bool DeleteSeparator, ref bool Cancel);
 
 		/// <summary>
 		///    <para>Вызывается каждый раз, когда пользователь стирает содержимое ImageViewer с помощью инструмента "Resolution tool".</para>
@@ -180,7 +180,7 @@ namespace FineReaderVisualComponents
 		///    <para>Индекс страницы, содержимое которой необходимо стереть.</para>
 		/// </param>
 		/// <param name="Cancel"><p>Флаг отмены действия по умолчанию.</p></param>
-		void OnToolEraseRect([In, MarshalAs(UnmanagedType.Interface)] FREngine.IFRRectangle Rect, [In] int PageIndex, out bool Cancel);
+		void OnToolEraseRect([In, MarshalAs(UnmanagedType.Interface)] FREngine.IFRRectangle Rect, [In] int PageIndex, ref bool Cancel);
 
 		/// <summary><p>Выполняется в случае изменения активной страницы.</p></summary>
 		/// <param name="Page"><p>Ссылка на новую активную страницу, который получается после изменения.</p></param>
@@ -189,7 +189,7 @@ namespace FineReaderVisualComponents
 		/// <summary><p>Событие, сигнализирующее о том, что активная страница собирается поменяться.</p></summary>
 		/// <param name="Page"><p>Ссылка на страницу, которая будет взята за основу при смене активной страницы.</p></param>
 		/// <param name="Cancel"><p>Флаг отмены действия по умолчанию.</p></param>
-		void OnActivePageChanging([In, MarshalAs(UnmanagedType.Interface)] FREngine.FRPage Page, out bool Cancel);
+		void OnActivePageChanging([In, MarshalAs(UnmanagedType.Interface)] FREngine.FRPage Page, ref bool Cancel);
 
 		/// <summary>
 		///    <para>Изменяется процент выполнения длительной операции.</para>
@@ -197,7 +197,7 @@ namespace FineReaderVisualComponents
 		/// </summary>
 		/// <param name="Percentage"><p>Указывает выполненную часть операции в процентах.</p></param>
 		/// <param name="Cancel"><p>Флаг отмены действия по умолчанию.</p></param>
-		void OnProgress([In] int Percentage, out bool Cancel);
+		void OnProgress([In] int Percentage, ref bool Cancel);
 
 		/// <summary><p>Вызывается после того, как пользователь сделает двойной клик мышью по области ImageViewer.</p></summary>
 		/// <param name="blockIndex"><p>Индекс блока в коллекции блоков в активной странице, по которому сделан двойной клик.</p></param>
@@ -215,7 +215,7 @@ namespace FineReaderVisualComponents
 		/// <param name="PageIndices"><p>Страницы, на которые распространяется данный пункт меню.</p></param>
 		/// <param name="MenuItem"><p>Пункт меню.</p></param>
 		/// <param name="Cancel"><p>Флаг отмены действия по умолчанию.</p></param>
-		void OnEditImages([In, MarshalAs(UnmanagedType.Interface)] FREngine.IIntsCollection PageIndices, [In] MenuItemEnum MenuItem, out bool Cancel);
+		void OnEditImages([In, MarshalAs(UnmanagedType.Interface)] FREngine.IIntsCollection PageIndices, [In] MenuItemEnum MenuItem, ref bool Cancel);
 
 		/// <summary>
 		///    <para>Вызывается перед выполнением операции корректировки разрешения выбранных страниц. Новое разрешение не устанавливается.</para>
@@ -223,7 +223,7 @@ namespace FineReaderVisualComponents
 		/// <param name="PageIndices"><p>Страницы, для которых устанавливается новое разрешение.</p></param>
 		/// <param name="NewResolution"><p>Новое разрешение.</p></param>
 		/// <param name="Cancel"><p>Флаг отмены действия по умолчанию.</p></param>
-		void OnCorrectResolution([In, MarshalAs(UnmanagedType.Interface)] FREngine.IIntsCollection PageIndices, [In] int NewResolution, out bool Cancel);
+		void OnCorrectResolution([In, MarshalAs(UnmanagedType.Interface)] FREngine.IIntsCollection PageIndices, [In] int NewResolution, ref bool Cancel);
 
 		/// <summary>
 		///    <para>Вызывается каждый раз, когда пользователь обрезает изображение.</para>
@@ -233,13 +233,13 @@ namespace FineReaderVisualComponents
 		///    <para>Координаты области, которую нужно оставить после обрезки.</para>
 		/// </param>
 		/// <param name="Cancel"><p>Флаг отмены действия по умолчанию.</p></param>
-		void OnCropImages([In, MarshalAs(UnmanagedType.Interface)] FREngine.IIntsCollection PageIndices, [In, MarshalAs(UnmanagedType.Interface)] FREngine.IFRRectangle Rect, out bool Cancel);
+		void OnCropImages([In, MarshalAs(UnmanagedType.Interface)] FREngine.IIntsCollection PageIndices, [In, MarshalAs(UnmanagedType.Interface)] FREngine.IFRRectangle Rect, ref bool Cancel);
 
 		/// <summary><p>Вызывается каждый раз, когда пользователь разделяет страницу изображения.</p></summary>
 		/// <param name="PageIndices"><p>Индексы страниц, которые нужно разделить.</p></param>
 		/// <param name="Regions"><p>Коллекция регионов, каждый из которых станет новой страницей.</p></param>
 		/// <param name="Cancel"><p>Флаг отмены действия по умолчанию.</p></param>
-		void OnSplitImages([In, MarshalAs(UnmanagedType.Interface)] FREngine.IIntsCollection PageIndices, [In, MarshalAs(UnmanagedType.Interface)] FREngine.IRegionsCollection Regions, out bool Cancel);
+		void OnSplitImages([In, MarshalAs(UnmanagedType.Interface)] FREngine.IIntsCollection PageIndices, [In, MarshalAs(UnmanagedType.Interface)] FREngine.IRegionsCollection Regions, ref bool Cancel);
 
 		/// <summary>
 		///    <para>Событие возникает, когда пользователь выбирает для страницы команду Correct Perspective.</para>
@@ -250,7 +250,7 @@ namespace FineReaderVisualComponents
 		/// <param name="BottomRight"><p>The bottom right point of section.</p></param>
 		/// <param name="BottomLeft"><p>The bottom left point of section.</p></param>
 		/// <param name="Cancel"><p>Cancel default action flag.</p></param>
-		void OnCorrectPerspective([In] int PageIndex, [In, MarshalAs(UnmanagedType.Interface)] FREngine.IPoint TopLeft, [In, MarshalAs(UnmanagedType.Interface)] FREngine.IPoint TopRight, [In, MarshalAs(UnmanagedType.Interface)] FREngine.IPoint BottomRight, [In, MarshalAs(UnmanagedType.Interface)] FREngine.IPoint BottomLeft, out bool Cancel);
+		void OnCorrectPerspective([In] int PageIndex, [In, MarshalAs(UnmanagedType.Interface)] FREngine.IPoint TopLeft, [In, MarshalAs(UnmanagedType.Interface)] FREngine.IPoint TopRight, [In, MarshalAs(UnmanagedType.Interface)] FREngine.IPoint BottomRight, [In, MarshalAs(UnmanagedType.Interface)] FREngine.IPoint BottomLeft, ref bool Cancel);
 
 		/// <summary>
 		///    <para>Событие возникает, когда активную страницу переводят в заблокированное состояние или из него.</para>
@@ -282,7 +282,7 @@ namespace FineReaderVisualComponents
 		/// <param name="Index"><p>Индекс блока, критерии которого были изменены.</p></param>
 		/// <param name="NewType"><p>Новый тип блока.</p></param>
 		/// <param name="Cancel"><p>Флаг отмены действия по умолчанию.</p></param>
-		void OnChangeBlockType([In] int Index, [In] FREngine.BlockTypeEnum NewType, out bool Cancel);
+		void OnChangeBlockType([In] int Index, [In] FREngine.BlockTypeEnum NewType, ref bool Cancel);
 	}
 
 	/// <summary><p>Произошла загрузка страницы. Только в on demand режиме.</p></summary>

@@ -1,6 +1,11 @@
 namespace FineReaderVisualComponents {
     
     
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(ZoomViewerClass))]
+    [System.Runtime.InteropServices.GuidAttribute("468994C9-6452-4D88-9650-111E2C0E8D1B")]
+    public interface ZoomViewer : IZoomViewer, DIZoomViewerEvents_Event, IZoomViewerEvents_Event {
+    }
+
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("88308A16-F6F9-4106-BF9D-B57C7CC4C079")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
