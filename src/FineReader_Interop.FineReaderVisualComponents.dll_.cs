@@ -615,6 +615,7 @@ namespace FineReaderVisualComponents
     {
     }
 
+    // No GUID is known here for the six below, so they are plain interfaces rather than [ComImport] ones.
     public interface DIZoomViewerEvents_Event
     {
     }
