@@ -11,13 +11,13 @@ namespace FineReaderVisualComponents
         /// в программу средствами.
         /// </summary>
         public void OnKeyDown(
-                        int keyCode,
-                        int shiftState,
-                        int autoRepeatMode, 
-                        ref bool Processed)
+                        int KeyCode,
+                        int Count,
+                        int Flags, 
+                        ref bool Cancel)
         {
             if(m_OnKeyDownDelegate != null) 
-               m_OnKeyDownDelegate(keyCode,shiftState,autoRepeatMode, out Processed);
+               m_OnKeyDownDelegate(KeyCode,Count,Flags, out Cancel);
         }
         
         public DIDocumentViewerEvents_OnKeyUpEventHandler m_OnKeyUpDelegate;
@@ -27,13 +27,13 @@ namespace FineReaderVisualComponents
         /// в программу средствами.
         /// </summary>
         public void OnKeyUp(
-                        int keyCode,
-                        int shiftState,
-                        int autoRepeatMode, 
-                        ref bool Processed)
+                        int KeyCode,
+                        int Count,
+                        int Flags, 
+                        ref bool Cancel)
         {
             if(m_OnKeyUpDelegate != null) 
-               m_OnKeyUpDelegate(keyCode,shiftState,autoRepeatMode, out Processed);
+               m_OnKeyUpDelegate(KeyCode,Count,Flags, out Cancel);
         }
         
         public DIDocumentViewerEvents_OnCharEventHandler m_OnCharDelegate;
@@ -43,13 +43,13 @@ namespace FineReaderVisualComponents
         /// в программу средствами.
         /// </summary>
         public void OnChar(
-                        int c,
-                        int shiftState,
-                        int autoRepeatMode, 
-                        ref bool Processed)
+                        int Character,
+                        int Count,
+                        int Flags, 
+                        ref bool Cancel)
         {
             if(m_OnCharDelegate != null) 
-               m_OnCharDelegate(c,shiftState,autoRepeatMode, out Processed);
+               m_OnCharDelegate(Character,Count,Flags, out Cancel);
         }
         
         public DIDocumentViewerEvents_OnMouseButtonDownEventHandler m_OnMouseButtonDownDelegate;
@@ -58,13 +58,13 @@ namespace FineReaderVisualComponents
         /// Исходящее событие OnMouseButtonDown.
         /// </summary>
         public void OnMouseButtonDown(
-                        MouseButtonEnum Button,
-                        int shiftState,
+                        MouseButtonEnum MouseButton,
+                        int Flags,
                         int X,
                         int Y)
         {
             if(m_OnMouseButtonDownDelegate != null) 
-               m_OnMouseButtonDownDelegate(Button,shiftState,X,Y);
+               m_OnMouseButtonDownDelegate(MouseButton,Flags,X,Y);
         }
         
         public DIDocumentViewerEvents_OnMouseButtonUpEventHandler m_OnMouseButtonUpDelegate;
@@ -73,13 +73,13 @@ namespace FineReaderVisualComponents
         /// Исходящее событие OnMouseButtonUp.
         /// </summary>
         public void OnMouseButtonUp(
-                        MouseButtonEnum Button,
-                        int shiftState,
+                        MouseButtonEnum MouseButton,
+                        int Flags,
                         int X,
                         int Y)
         {
             if(m_OnMouseButtonUpDelegate != null) 
-               m_OnMouseButtonUpDelegate(Button,shiftState,X,Y);
+               m_OnMouseButtonUpDelegate(MouseButton,Flags,X,Y);
         }
         
         public DIDocumentViewerEvents_OnMouseDoubleClickEventHandler m_OnMouseDoubleClickDelegate;
@@ -88,12 +88,12 @@ namespace FineReaderVisualComponents
         /// Исходящее событие OnMouseDoubleClick.
         /// </summary>
         public void OnMouseDoubleClick(
-                        int shiftState,
+                        int Flags,
                         int X,
                         int Y)
         {
             if(m_OnMouseDoubleClickDelegate != null) 
-               m_OnMouseDoubleClickDelegate(shiftState,X,Y);
+               m_OnMouseDoubleClickDelegate(Flags,X,Y);
         }
         
         public DIDocumentViewerEvents_OnMouseMoveEventHandler m_OnMouseMoveDelegate;
@@ -102,12 +102,12 @@ namespace FineReaderVisualComponents
         /// Исходящее событие OnMouseMove.
         /// </summary>
         public void OnMouseMove(
-                        int shiftState,
+                        int Flags,
                         int X,
                         int Y)
         {
             if(m_OnMouseMoveDelegate != null) 
-               m_OnMouseMoveDelegate(shiftState,X,Y);
+               m_OnMouseMoveDelegate(Flags,X,Y);
         }
         
         public DIDocumentViewerEvents_OnMouseWheelEventHandler m_OnMouseWheelDelegate;
@@ -116,13 +116,13 @@ namespace FineReaderVisualComponents
         /// Исходящее событие OnMouseWheel.
         /// </summary>
         public void OnMouseWheel(
-                        int shiftState,
-                        int WheelDelta,
+                        int Flags,
+                        int ZDelta,
                         int X,
                         int Y)
         {
             if(m_OnMouseWheelDelegate != null) 
-               m_OnMouseWheelDelegate(shiftState,WheelDelta,X,Y);
+               m_OnMouseWheelDelegate(Flags,ZDelta,X,Y);
         }
         
         public DIDocumentViewerEvents_OnScrollEventHandler m_OnScrollDelegate;
@@ -131,14 +131,14 @@ namespace FineReaderVisualComponents
         /// Исходящее событие OnScroll.
         /// </summary>
         public void OnScroll(
-                        int shiftState,
-                        int dx,
-                        int dy,
-                        int flags, 
-                        ref bool Processed)
+                        int HorzScrollBarCode,
+                        int VertScrollBarCode,
+                        int Position,
+                        int Count, 
+                        ref bool Cancel)
         {
             if(m_OnScrollDelegate != null) 
-               m_OnScrollDelegate(shiftState,dx,dy,flags, out Processed);
+               m_OnScrollDelegate(HorzScrollBarCode,VertScrollBarCode,Position,Count, out Cancel);
         }
         
         public DIDocumentViewerEvents_OnPagesSelectionChangedEventHandler m_OnPagesSelectionChangedDelegate;
@@ -158,10 +158,10 @@ namespace FineReaderVisualComponents
         /// <summary>
         /// Срабатывает после смены активной страницы объекта DocumentViewer.
         /// </summary>
-        public void OnActivePageChanged(FREngine.FRPage CurrPage)
+        public void OnActivePageChanged(FREngine.FRPage Page)
         {
             if(m_OnActivePageChangedDelegate != null) 
-               m_OnActivePageChangedDelegate(CurrPage);
+               m_OnActivePageChangedDelegate(Page);
         }
         
         public DIDocumentViewerEvents_OnActivePageChangingEventHandler m_OnActivePageChangingDelegate;
@@ -170,11 +170,11 @@ namespace FineReaderVisualComponents
         /// Срабатывает перед сменой активной страницы объекта DocumentViewer.
         /// </summary>
         public void OnActivePageChanging(
-                        FREngine.FRPage NewPage, 
-                        ref bool Processed)
+                        FREngine.FRPage Page, 
+                        ref bool Cancel)
         {
             if(m_OnActivePageChangingDelegate != null) 
-               m_OnActivePageChangingDelegate(NewPage, out Processed);
+               m_OnActivePageChangingDelegate(Page, out Cancel);
         }
         
         public DIDocumentViewerEvents_OnAnalyzePagesEventHandler m_OnAnalyzePagesDelegate;
@@ -182,10 +182,10 @@ namespace FineReaderVisualComponents
         /// <summary>
         /// Исходящее событие OnAnalyzePages.
         /// </summary>
-        public void OnAnalyzePages(ref bool Processed)
+        public void OnAnalyzePages(ref bool Cancel)
         {
             if(m_OnAnalyzePagesDelegate != null) 
-               m_OnAnalyzePagesDelegate(out Processed);
+               m_OnAnalyzePagesDelegate(out Cancel);
         }
         
         public DIDocumentViewerEvents_OnReadPagesEventHandler m_OnReadPagesDelegate;
@@ -193,10 +193,10 @@ namespace FineReaderVisualComponents
         /// <summary>
         /// Исходящее событие OnReadPages.
         /// </summary>
-        public void OnReadPages(ref bool Processed)
+        public void OnReadPages(ref bool Cancel)
         {
             if(m_OnReadPagesDelegate != null) 
-               m_OnReadPagesDelegate(out Processed);
+               m_OnReadPagesDelegate(out Cancel);
         }
         
         public DIDocumentViewerEvents_OnDeletePagesEventHandler m_OnDeletePagesDelegate;
@@ -204,10 +204,10 @@ namespace FineReaderVisualComponents
         /// <summary>
         /// Исходящее событие OnDeletePages.
         /// </summary>
-        public void OnDeletePages(ref bool Processed)
+        public void OnDeletePages(ref bool Cancel)
         {
             if(m_OnDeletePagesDelegate != null) 
-               m_OnDeletePagesDelegate(out Processed);
+               m_OnDeletePagesDelegate(out Cancel);
         }
         
         public DIDocumentViewerEvents_OnEditImagesEventHandler m_OnEditImagesDelegate;
@@ -217,11 +217,11 @@ namespace FineReaderVisualComponents
         /// средствах.
         /// </summary>
         public void OnEditImages(
-                        MenuItemEnum menuItem, 
-                        ref bool Processed)
+                        MenuItemEnum MenuItem, 
+                        ref bool Cancel)
         {
             if(m_OnEditImagesDelegate != null) 
-               m_OnEditImagesDelegate(menuItem, out Processed);
+               m_OnEditImagesDelegate(MenuItem, out Cancel);
         }
         
         public DIDocumentViewerEvents_OnExportPagesEventHandler m_OnExportPagesDelegate;
@@ -230,14 +230,14 @@ namespace FineReaderVisualComponents
         /// Исходящее событие OnExportPages.
         /// </summary>
         public void OnExportPages(
-                        string fileNamePattern,
-                        FREngine.FileExportFormatEnum exportFormat,
-                        FREngine.IIntsCollection indices,
-                        object Options, 
-                        ref bool Processed)
+                        string FileName,
+                        FREngine.FileExportFormatEnum Format,
+                        FREngine.IIntsCollection PageIndices,
+                        object ExportParams, 
+                        ref bool Cancel)
         {
             if(m_OnExportPagesDelegate != null) 
-               m_OnExportPagesDelegate(fileNamePattern,exportFormat,indices,Options, out Processed);
+               m_OnExportPagesDelegate(FileName,Format,PageIndices,ExportParams, out Cancel);
         }
         
         public DIDocumentViewerEvents_OnRenumberPagesEventHandler m_OnRenumberPagesDelegate;
@@ -245,10 +245,10 @@ namespace FineReaderVisualComponents
         /// <summary>
         /// Исходящее событие OnRenumberPages.
         /// </summary>
-        public void OnRenumberPages(ref bool Processed)
+        public void OnRenumberPages(ref bool Cancel)
         {
             if(m_OnRenumberPagesDelegate != null) 
-               m_OnRenumberPagesDelegate(out Processed);
+               m_OnRenumberPagesDelegate(out Cancel);
         }
         
         public DIDocumentViewerEvents_OnRenumberingPagesEventHandler m_OnRenumberingPagesDelegate;
@@ -257,11 +257,11 @@ namespace FineReaderVisualComponents
         /// Исходящее событие OnRenumberingPages.
         /// </summary>
         public void OnRenumberingPages(
-                        FREngine.IIntsCollection indices, 
-                        ref bool Processed)
+                        FREngine.IIntsCollection NewOrder, 
+                        ref bool Cancel)
         {
             if(m_OnRenumberingPagesDelegate != null) 
-               m_OnRenumberingPagesDelegate(indices, out Processed);
+               m_OnRenumberingPagesDelegate(NewOrder, out Cancel);
         }
         
         public DIDocumentViewerEvents_OnSendToPagesEventHandler m_OnSendToPagesDelegate;
@@ -271,12 +271,12 @@ namespace FineReaderVisualComponents
         /// страницы в другое приложение или отослать по электронной почте.
         /// </summary>
         public void OnSendToPages(
-                        SendToDestinationEnum destination,
-                        object Options, 
-                        ref bool Processed)
+                        SendToDestinationEnum Destination,
+                        object ExportParams, 
+                        ref bool Cancel)
         {
             if(m_OnSendToPagesDelegate != null) 
-               m_OnSendToPagesDelegate(destination,Options, out Processed);
+               m_OnSendToPagesDelegate(Destination,ExportParams, out Cancel);
         }
         
         public DIDocumentViewerEvents_OnProgressEventHandler m_OnProgressDelegate;
@@ -286,11 +286,11 @@ namespace FineReaderVisualComponents
         /// распознавания, которая запущена компонентом DocumentViewer.
         /// </summary>
         public void OnProgress(
-                        int Complete, 
+                        int Percentage, 
                         ref bool Cancel)
         {
             if(m_OnProgressDelegate != null) 
-               m_OnProgressDelegate(Complete, out Cancel);
+               m_OnProgressDelegate(Percentage, out Cancel);
         }
         
         public DIDocumentViewerEvents_OnDocumentChangedEventHandler m_OnDocumentChangedDelegate;
@@ -310,10 +310,10 @@ namespace FineReaderVisualComponents
         /// <summary>
         /// Срабатывает при смене значения свойства Locked.
         /// </summary>
-        public void OnLocked(bool IsLocked)
+        public void OnLocked(bool Value)
         {
             if(m_OnLockedDelegate != null) 
-               m_OnLockedDelegate(IsLocked);
+               m_OnLockedDelegate(Value);
         }
         
         public DIDocumentViewerEvents_OnOptionsChangedEventHandler m_OnOptionsChangedDelegate;
