@@ -1,67 +1,67 @@
 namespace FineReaderVisualComponents
 {
     /// <summary>
-    /// IDocumentViewerEvents_OnDrawEventHandler delegate
+    /// DIDocumentViewerEvents_OnDrawEventHandler delegate
     /// </summary>
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void DIDocumentViewerEvents_OnDrawEventHandler([System.Runtime.InteropServices.In] System.Int32 DCHandle);
     /// <summary>
-    /// IDocumentViewerEvents_OnRenumberPageEventHandler delegate
+    /// DIDocumentViewerEvents_OnRenumberPageEventHandler delegate
     /// </summary>
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void DIDocumentViewerEvents_OnRenumberPageEventHandler([System.Runtime.InteropServices.In] System.Int32 OldIndex, [System.Runtime.InteropServices.In] System.Int32 NewIndex, [System.Runtime.InteropServices.Out] out System.Boolean Cancel);
     /// <summary>
-    /// IDocumentViewerEvents_OnTextEditorModeChangeEventHandler delegate
+    /// DIDocumentViewerEvents_OnTextEditorModeChangeEventHandler delegate
     /// </summary>
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void DIDocumentViewerEvents_OnTextEditorModeChangeEventHandler([System.Runtime.InteropServices.In] TextEditorModeEnum EditorMode, [System.Runtime.InteropServices.In] System.Int32 EditorFlags, [System.Runtime.InteropServices.Out] out System.Boolean Cancel);
     /// <summary>
-    /// IImageViewerEvents_OnDrawEventHandler delegate
+    /// DIImageViewerEvents_OnDrawEventHandler delegate
     /// </summary>
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void DIImageViewerEvents_OnDrawEventHandler([System.Runtime.InteropServices.In] System.Int32 DCHandle);
     /// <summary>
-    /// IImageViewerEvents_OnRecognizeBlocksEventHandler delegate
+    /// DIImageViewerEvents_OnRecognizeBlocksEventHandler delegate
     /// </summary>
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void DIImageViewerEvents_OnRecognizeBlocksEventHandler([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] FREngine.LongsCollection BlocksIndices, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out] ref System.Boolean Cancel);
     /// <summary>
-    /// IImageViewerEvents_OnRecognizePageEventHandler delegate
+    /// DIImageViewerEvents_OnRecognizePageEventHandler delegate
     /// </summary>
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void DIImageViewerEvents_OnRecognizePageEventHandler([System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out] ref System.Boolean Cancel);
     /// <summary>
-    /// IImageViewerEvents_OnToolDeleteBlocksEventHandler delegate
+    /// DIImageViewerEvents_OnToolDeleteBlocksEventHandler delegate
     /// </summary>
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void DIImageViewerEvents_OnToolDeleteBlocksEventHandler([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] FREngine.LongsCollection BlocksToDelete, [System.Runtime.InteropServices.Out] out System.Boolean Cancel);
     /// <summary>
-    /// ITextEditorEvents_OnDrawEventHandler delegate
+    /// DITextEditorEvents_OnDrawEventHandler delegate
     /// </summary>
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void DITextEditorEvents_OnDrawEventHandler([System.Runtime.InteropServices.In] System.Int32 DCHandle);
     /// <summary>
-    /// IZoomViewerEvents_OnActivePageChangingEventHandler delegate
+    /// DIZoomViewerEvents_OnActivePageChangingEventHandler delegate
     /// </summary>
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void DIZoomViewerEvents_OnActivePageChangingEventHandler([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] FREngine.FRPage Page, [System.Runtime.InteropServices.Out] out System.Boolean Cancel);
     /// <summary>
-    /// IZoomViewerEvents_OnDrawEventHandler delegate
+    /// DIZoomViewerEvents_OnDrawEventHandler delegate
     /// </summary>
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void DIZoomViewerEvents_OnDrawEventHandler([System.Runtime.InteropServices.In] System.Int32 DCHandle);
     /// <summary>
-    /// IZoomViewerEvents_OnRecognizeBlocksEventHandler delegate
+    /// DIZoomViewerEvents_OnRecognizeBlocksEventHandler delegate
     /// </summary>
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void DIZoomViewerEvents_OnRecognizeBlocksEventHandler([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] FREngine.LongsCollection BlocksIndices, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out] ref System.Boolean Cancel);
     /// <summary>
-    /// IZoomViewerEvents_OnRecognizePageEventHandler delegate
+    /// DIZoomViewerEvents_OnRecognizePageEventHandler delegate
     /// </summary>
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void DIZoomViewerEvents_OnRecognizePageEventHandler([System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out] ref System.Boolean Cancel);
     /// <summary>
-    /// IZoomViewerEvents_OnToolDeleteBlocksEventHandler delegate
+    /// DIZoomViewerEvents_OnToolDeleteBlocksEventHandler delegate
     /// </summary>
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void DIZoomViewerEvents_OnToolDeleteBlocksEventHandler([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] FREngine.LongsCollection BlocksToDelete, [System.Runtime.InteropServices.Out] out System.Boolean Cancel);
