@@ -5,8 +5,9 @@ using System.Runtime.InteropServices;
 using FineReaderVisualComponents;
 using Xunit;
 
-// Jobs 7 to 11 can't run here (COM is not supported on this platform), so their calls are checked
-// through the declarations a COM call goes by.
+// The components' own calls (viewers, text editor and validator, document viewer and indexer, toolbar and
+// popup menu) can't run here (COM is not supported on this platform), so they are checked through the
+// declarations a COM call goes by.
 public class CoClassTests
 {
     private static readonly Type[] Types = typeof(ZoomViewerClass).Assembly.GetTypes();
