@@ -1,8 +1,5 @@
 namespace FineReaderVisualComponents
 {
-    using System;
-    using System.Runtime.InteropServices;
-
     public enum BoxEditorToolEnum
     {
     }

@@ -1,6 +1,4 @@
-using System;
 using System.Runtime.InteropServices;
-using System.Resources;
 namespace FineReaderVisualComponents
 {
 #pragma warning disable 675

@@ -1,7 +1,5 @@
 namespace FineReaderVisualComponents
 {
-    using System;
-    using System.Diagnostics.CodeAnalysis;
     using System.Runtime.InteropServices;
     
     #pragma warning disable 1591

@@ -1,10 +1,6 @@
 namespace FineReaderVisualComponents
 {
-	using System.Diagnostics.CodeAnalysis;
 	using System.Runtime.InteropServices;
-	using System.Runtime.CompilerServices;
-	using System.Runtime.Versioning;
-	using Marshal = System.Runtime.InteropServices.Marshal;
 	#pragma warning disable 1591
 	/// <summary><p>Интерфейс событий ввода с клавиатуры и мыши.</p></summary>
 	[ComImport()]
